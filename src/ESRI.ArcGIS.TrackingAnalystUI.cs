@@ -265,6 +265,12 @@ namespace ESRI.ArcGIS.TrackingAnalystUI
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		public virtual extern ESRI.ArcGIS.TrackingAnalystUI.IAnimationEngine get_ActiveEngine();
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_ProcessFrame(ESRI.ArcGIS.TrackingAnalystUI._IAnimationToolEvents_ProcessFrameEventHandler handler);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ProcessFrame(ESRI.ArcGIS.TrackingAnalystUI._IAnimationToolEvents_ProcessFrameEventHandler handler);
+
 		/// <summary>
 		/// The time stamp is passed as a VARIANT, so any type the COM side accepts may be supplied.
 		/// </summary>

@@ -149,9 +149,11 @@ namespace TrackingAnalystUI.Tests
             tool.SetFrameSize(640, 480);
             tool.set_Playback(control);
             tool.Generate();
+            tool.get_ActiveEngine();
 
             Assert.Equal("Animation playback", tool.get_Playback().get_WindowTitle());
             Assert.Contains("IAnimationTool.set_ActiveEngine(AVI)", ComHost.Calls);
+            Assert.Contains("IAnimationTool.get_ActiveEngine()", ComHost.Calls);
             Assert.Contains("IAnimationTool.SetFrameSize(640, 480)", ComHost.Calls);
             Assert.Contains("IAnimationTool.Generate()", ComHost.Calls);
         }

@@ -1,7 +1,8 @@
 // Stands in for one native object of the host program: it implements every [ComImport] interface
 // that its class lists (a coclass interface only renames its default one). A put keeps its value
-// under its interface and name, the matching get returns it converted to the getter's type, and
-// any other call returns its type's default.
+// under its interface and name, the matching get returns it converted to the getter's type (null
+// where the getter answers an interface the value doesn't implement), and any other call returns
+// its type's default.
 namespace StandIn
 {
     using System;
@@ -66,7 +67,7 @@ namespace StandIn
             {
                 return value;
             }
-            return type.IsEnum ? Enum.ToObject(type, value) : System.Convert.ChangeType(value, type);
+            return type.IsInterface ? null : type.IsEnum ? Enum.ToObject(type, value) : System.Convert.ChangeType(value, type);
         }
     }
 }

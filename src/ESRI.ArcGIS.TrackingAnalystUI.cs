@@ -120,8 +120,9 @@ namespace ESRI.ArcGIS.TrackingAnalystUI
 			try
 			{
 				// count is taken before any removal, so it still includes the sink about to be
-				// removed. count > 1 therefore means other sinks remain after this one goes.
-				int count = m_aEventSinkHelpers.Count;
+				// removed. count > 1 therefore means other sinks remain after this one goes. With
+				// no list (before the first add or after the last remove) count is 0.
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int num = 0;
 				if (0 < count)
 				{

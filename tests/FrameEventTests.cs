@@ -68,6 +68,7 @@ namespace TrackingAnalystUI.Tests
         [Fact]
         public void RemoveTakesOneSinkAndReleasesTheConnectionPointWithTheLast()
         {
+            provider.remove_ProcessFrame(First);
             provider.add_ProcessFrame(First);
             provider.add_ProcessFrame(Second);
             provider.remove_ProcessFrame(Third);
@@ -81,6 +82,7 @@ namespace TrackingAnalystUI.Tests
             Assert.Equal(1, Finds());
 
             provider.remove_ProcessFrame(Second);
+            provider.remove_ProcessFrame(Third);
             provider.remove_ProcessFrame(Third);
             Assert.Empty(host.Points[Events].Sinks);
             provider.add_ProcessFrame(First);
